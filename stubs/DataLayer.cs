@@ -25,9 +25,9 @@ namespace GeneXus.Data.NTier
 	public abstract class DataStoreHelperBase
 	{
 		// A helper without parameterized cursors has nothing to set.
-		public virtual void setParameters( int cursor ,
-		                                   IFieldSetter setter ,
-		                                   object[] buf )
+		public void setParameters( int cursor ,
+		                           IFieldSetter setter ,
+		                           object[] buf )
 		{
 		}
 		public abstract string getDataStoreName( );
